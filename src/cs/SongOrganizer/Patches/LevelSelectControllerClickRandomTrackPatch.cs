@@ -1,0 +1,20 @@
+using System;
+using UnityEngine;
+using HarmonyLib;
+using BaboonAPI.Hooks.Tracks;
+using BaboonAPI.Hooks.Initializer;
+using UnityEngine.UI;
+using static SongOrganizer.Plugin;
+using Newtonsoft.Json;
+
+namespace SongOrganizer.Patches
+{
+    [HarmonyPatch(typeof(LevelSelectController), nameof(LevelSelectController.clickRandomTrack))]
+    public class LevelSelectControllerClickRandomTrackPatch : MonoBehaviour
+    {
+        private static void Prefix()
+        {
+            Array.ForEach(DeleteButtons, i => i.interactable = false);
+        }
+    }
+}
